@@ -28,8 +28,8 @@ namespace ConsoleHost
         static void PrintServiceInfo( System.ServiceModel.ServiceHost host )
         {
             Console.WriteLine( "{0} is up and running with these endpoints:", host.Description.ServiceType );
-            foreach( System.ServiceModel.Description.ServiceEndpoint has in host.Description.Endpoints )
-                Console.WriteLine( has.Address );
+            foreach( System.ServiceModel.Description.ServiceEndpoint endpoint in host.Description.Endpoints )
+                Console.WriteLine( endpoint.Address );
         }
     }
 }
